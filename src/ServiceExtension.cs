@@ -1,0 +1,25 @@
+/*
+ * Registers the editor's protected shell module with the host's services during startup.
+ */
+using EPiServer.Shell.Modules;
+using Microsoft.Extensions.DependencyInjection;
+
+namespace ImagePointEditor
+{
+    public static class ServiceExtension
+    {
+        public static void AddImagePointEditor(this IServiceCollection services)
+        {
+            services.Configure<ProtectedModuleOptions>(
+                o =>
+                {
+                    // Each call to AddImagePointEditor queues another add, so repeated calls list
+                    // the module more than once.
+                    o.Items.Add(new ModuleDetails
+                    {
+                        Name = "ImagePointEditor"
+                    });
+                });
+        }
+    }
+}
