@@ -13,12 +13,13 @@ namespace ImagePointEditor
             services.Configure<ProtectedModuleOptions>(
                 o =>
                 {
-                    // Each call to AddImagePointEditor queues another add, so repeated calls list
-                    // the module more than once.
-                    o.Items.Add(new ModuleDetails
+                    if (!o.Items.Exists(m => m.Name == "ImagePointEditor"))
                     {
-                        Name = "ImagePointEditor"
-                    });
+                        o.Items.Add(new ModuleDetails
+                        {
+                            Name = "ImagePointEditor"
+                        });
+                    }
                 });
         }
     }
